@@ -1,0 +1,136 @@
+using System;
+using System.Windows.Forms;
+using System.Diagnostics;
+
+namespace MyWifi
+{
+    public partial class MainForm : Form
+    {
+        public MainForm()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// 执行CMD命令
+        /// </summary>
+        public string executeCmd(string Command)
+        {
+            Process p = new Process()
+            {
+                StartInfo =
+                {
+                    FileName = "CMD.exe",
+                    UseShellExecute = false,
+                    RedirectStandardInput = true,
+                    RedirectStandardOutput = true,
+                    CreateNoWindow = true
+                }
+            };
+            p.Start();
+            p.StandardInput.WriteLine(Command);
+            // Without exit the shell keeps waiting for input and WaitForExit never returns.
+            p.StandardInput.WriteLine("exit");
+            p.WaitForExit();
+            string str = p.StandardOutput.ReadToEnd();
+            p.Close();
+            return str;
+        }
+
+        private void btnCreate_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void btnDelete_Click(object sender, EventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// 启动虚拟无线网
+        /// </summary>
+        private void btnStart_Click(object sender, EventArgs e)
+        {
+            if (textName.Text == "" || textPsw.Text == "")
+            {
+                textBox1.Text = "请输入完整信息";
+                return;
+            }
+            // WPA2 keys need at least 8 characters, so netsh would reject shorter ones.
+            if (textPsw.Text.Length<8)
+            {
+                textBox1.Text = "Wifi密码至少为8位";
+                return;
+            }
+            // These characters have special meaning to cmd and would change the command line; '|'
+            // also separates the fields in the saved file.
+            char[] unsafeChars = { '&', '|', '<', '>', '^', '"', '%' };
+            if (textName.Text.IndexOfAny(unsafeChars) > -1 || textPsw.Text.IndexOfAny(unsafeChars) > -1)
+            {
+                textBox1.Text = "名称或密码含有非法字符";
+                return;
+            }
+            string str1 = "netsh wlan set hostednetwork mode=allow ssid=" + textName.Text + " key=" + textPsw.Text;
+            string str2 = executeCmd(str1);
+            // Success is judged only by matching Chinese text in the output, so all three strings
+            // must be present.
+            if (str2.IndexOf("已允许承载网络模式") <= -1 || str2.IndexOf("client.Network") <= -1 || str2.IndexOf("承载网络的服务集标识符") <= -1)
+            {
+                textBox1.Text = "Wifi设置失败,请用管理员身份运行";
+                return;
+            }
+            // Saved only after netsh accepted the settings, as name|password, which MainForm_Load
+            // splits back apart.
+            System.IO.File.WriteAllText("client.Network", textName.Text+"|"+textPsw.Text);
+
+            string str3 = executeCmd("netsh wlan start hostednetwork");
+
+            if (str3.IndexOf("已成功启动承载网络") > -1)
+            {
+                textBox1.Text = "Wifi成功开启并运行，可以使用了";
+                return;
+            }
+            textBox1.Text = "Wifi开启失败或WLAN服务未开启";
+        }
+
+        /// <summary>
+        /// 停止虚拟无线网
+        /// </summary>
+        private void btnStop_Click(object sender, EventArgs e)
+        {
+            string str2 = executeCmd("netsh wlan show hostednetwork");
+
+            // The message shows the state before stopping; the stop command runs either way.
+            if (str2.IndexOf("已启动") > -1)
+            {
+                textBox1.Text = "Wifi的连接数:";
+            }
+            else
+            {
+                textBox1.Text = "Wifi当前已关闭";
+            }
+            string str3 = "netsh wlan stop hostednetwork";
+            executeCmd(str3);
+        }
+
+        /// <summary>
+        /// 加载数据
+        /// </summary>
+        private void MainForm_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                this.skinEngine1.SkinFile = @"skin\color4.ssk";
+                // A missing file throws into the empty catch, keeping the default name and
+                // password.
+                string[] client = System.IO.File.ReadAllText("client.Network").Split('|');
+                textName.Text = client[0];
+                textPsw.Text = client[1];
+            }
+            catch (Exception)
+            {
+            }
+
+            ListBoxLogs.AddCtrlValue(this, sysLogs, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + ",程序启动");
+        }
+    }
+}
