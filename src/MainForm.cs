@@ -73,7 +73,7 @@ namespace MyWifi
             string str2 = executeCmd(str1);
             // Success is judged only by matching Chinese text in the output, so all three strings
             // must be present.
-            if (str2.IndexOf("已允许承载网络模式") <= -1 || str2.IndexOf("client.Network") <= -1 || str2.IndexOf("承载网络的服务集标识符") <= -1)
+            if (str2.IndexOf("已允许承载网络模式") <= -1 || str2.IndexOf("用户密钥密码") <= -1 || str2.IndexOf("承载网络的服务集标识符") <= -1)
             {
                 textBox1.Text = "Wifi设置失败,请用管理员身份运行";
                 return;
