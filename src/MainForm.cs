@@ -69,11 +69,10 @@ namespace MyWifi
                 textBox1.Text = "名称或密码含有非法字符";
                 return;
             }
-            string str1 = "netsh wlan set hostednetwork mode=allow ssid=" + textName.Text + " key=" + textPsw.Text;
-            string str2 = executeCmd(str1);
+            string setOutput = executeCmd("netsh wlan set hostednetwork mode=allow ssid=" + textName.Text + " key=" + textPsw.Text);
             // Success is judged only by matching Chinese text in the output, so all three strings
             // must be present.
-            if (str2.IndexOf("已允许承载网络模式") <= -1 || str2.IndexOf("用户密钥密码") <= -1 || str2.IndexOf("承载网络的服务集标识符") <= -1)
+            if (setOutput.IndexOf("已允许承载网络模式") <= -1 || setOutput.IndexOf("用户密钥密码") <= -1 || setOutput.IndexOf("承载网络的服务集标识符") <= -1)
             {
                 textBox1.Text = "Wifi设置失败,请用管理员身份运行";
                 return;
@@ -82,9 +81,9 @@ namespace MyWifi
             // splits back apart.
             System.IO.File.WriteAllText("client.Network", textName.Text+"|"+textPsw.Text);
 
-            string str3 = executeCmd("netsh wlan start hostednetwork");
+            string startOutput = executeCmd("netsh wlan start hostednetwork");
 
-            if (str3.IndexOf("已成功启动承载网络") > -1)
+            if (startOutput.IndexOf("已成功启动承载网络") > -1)
             {
                 textBox1.Text = "Wifi成功开启并运行，可以使用了";
                 return;
@@ -97,10 +96,10 @@ namespace MyWifi
         /// </summary>
         private void btnStop_Click(object sender, EventArgs e)
         {
-            string str2 = executeCmd("netsh wlan show hostednetwork");
+            string showOutput = executeCmd("netsh wlan show hostednetwork");
 
             // The message shows the state before stopping; the stop command runs either way.
-            if (str2.IndexOf("已启动") > -1)
+            if (showOutput.IndexOf("已启动") > -1)
             {
                 textBox1.Text = "Wifi的连接数:";
             }
@@ -108,8 +107,7 @@ namespace MyWifi
             {
                 textBox1.Text = "Wifi当前已关闭";
             }
-            string str3 = "netsh wlan stop hostednetwork";
-            executeCmd(str3);
+            executeCmd("netsh wlan stop hostednetwork");
         }
 
         /// <summary>
