@@ -23,7 +23,7 @@ namespace MyWifi
         private Button buttonX3;
         private Button buttonX4;
         private SkinEngine skinEngine1;
-        private TextBox textBox1;
+        private TextBox textStatus;
 
         protected override void Dispose(bool disposing)
         {
@@ -49,7 +49,7 @@ namespace MyWifi
             this.buttonX3 = new Button();
             this.buttonX4 = new Button();
             this.skinEngine1 = new SkinEngine(this);
-            this.textBox1 = new TextBox();
+            this.textStatus = new TextBox();
             this.groupPanel1.SuspendLayout();
             this.groupPanel2.SuspendLayout();
             this.panelEx1.SuspendLayout();
@@ -109,7 +109,7 @@ namespace MyWifi
             // 
             // groupPanel2
             // 
-            this.groupPanel2.Controls.Add(this.textBox1);
+            this.groupPanel2.Controls.Add(this.textStatus);
             this.groupPanel2.Controls.Add(this.buttonX2);
             this.groupPanel2.Controls.Add(this.panelEx1);
             this.groupPanel2.Controls.Add(this.buttonX3);
@@ -208,14 +208,14 @@ namespace MyWifi
             this.skinEngine1.SerialNumber = "";
             this.skinEngine1.SkinFile = null;
             // 
-            // textBox1
+            // textStatus
             // 
-            this.textBox1.ForeColor = Color.Red;
-            this.textBox1.Location = new Point(3, 0xd3);
-            this.textBox1.Name = "textBox1";
-            this.textBox1.Size = new Size(0x156, 0x1a);
-            this.textBox1.TabIndex = 10;
-            this.textBox1.TextAlign = HorizontalAlignment.Center;
+            this.textStatus.ForeColor = Color.Red;
+            this.textStatus.Location = new Point(3, 0xd3);
+            this.textStatus.Name = "textStatus";
+            this.textStatus.Size = new Size(0x156, 0x1a);
+            this.textStatus.TabIndex = 10;
+            this.textStatus.TextAlign = HorizontalAlignment.Center;
 
             // 
             // MainForm

@@ -52,13 +52,13 @@ namespace MyWifi
         {
             if (textName.Text == "" || textPsw.Text == "")
             {
-                textBox1.Text = "请输入完整信息";
+                textStatus.Text = "请输入完整信息";
                 return;
             }
             // WPA2 keys need at least 8 characters, so netsh would reject shorter ones.
             if (textPsw.Text.Length<8)
             {
-                textBox1.Text = "Wifi密码至少为8位";
+                textStatus.Text = "Wifi密码至少为8位";
                 return;
             }
             // These characters have special meaning to cmd and would change the command line; '|'
@@ -66,7 +66,7 @@ namespace MyWifi
             char[] unsafeChars = { '&', '|', '<', '>', '^', '"', '%' };
             if (textName.Text.IndexOfAny(unsafeChars) > -1 || textPsw.Text.IndexOfAny(unsafeChars) > -1)
             {
-                textBox1.Text = "名称或密码含有非法字符";
+                textStatus.Text = "名称或密码含有非法字符";
                 return;
             }
             string setOutput = executeCmd("netsh wlan set hostednetwork mode=allow ssid=" + textName.Text + " key=" + textPsw.Text);
@@ -74,7 +74,7 @@ namespace MyWifi
             // must be present.
             if (setOutput.IndexOf("已允许承载网络模式") <= -1 || setOutput.IndexOf("用户密钥密码") <= -1 || setOutput.IndexOf("承载网络的服务集标识符") <= -1)
             {
-                textBox1.Text = "Wifi设置失败,请用管理员身份运行";
+                textStatus.Text = "Wifi设置失败,请用管理员身份运行";
                 return;
             }
             // Saved only after netsh accepted the settings, as name|password, which MainForm_Load
@@ -85,10 +85,10 @@ namespace MyWifi
 
             if (startOutput.IndexOf("已成功启动承载网络") > -1)
             {
-                textBox1.Text = "Wifi成功开启并运行，可以使用了";
+                textStatus.Text = "Wifi成功开启并运行，可以使用了";
                 return;
             }
-            textBox1.Text = "Wifi开启失败或WLAN服务未开启";
+            textStatus.Text = "Wifi开启失败或WLAN服务未开启";
         }
 
         /// <summary>
@@ -101,11 +101,11 @@ namespace MyWifi
             // The message shows the state before stopping; the stop command runs either way.
             if (showOutput.IndexOf("已启动") > -1)
             {
-                textBox1.Text = "Wifi的连接数:";
+                textStatus.Text = "Wifi的连接数:";
             }
             else
             {
-                textBox1.Text = "Wifi当前已关闭";
+                textStatus.Text = "Wifi当前已关闭";
             }
             executeCmd("netsh wlan stop hostednetwork");
         }

@@ -43,13 +43,13 @@ namespace MyWifi.Tests
             Find<TextBox>(form, "textName").Text = name;
             Find<TextBox>(form, "textPsw").Text = password;
             Find<Button>(form, "buttonX1").PerformClick();
-            return Find<TextBox>(form, "textBox1").Text;
+            return Find<TextBox>(form, "textStatus").Text;
         }
 
         static string Stop(MainForm form)
         {
             Find<Button>(form, "buttonX2").PerformClick();
-            return Find<TextBox>(form, "textBox1").Text;
+            return Find<TextBox>(form, "textStatus").Text;
         }
 
         static string ShowNetwork(MainForm form)
